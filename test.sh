@@ -4,9 +4,9 @@ cd "$(dirname "$0")"
 export LANG=de_DE.UTF-8
 p=0 f=0
 check() { if "$@"; then p=$((p+1)); else f=$((f+1)); echo "FAIL: $exe: $*"; fi; }
-for exe in 001_RunLocMain/RunLocMain 002_NugetEn/NugetEn; do
-  dotnet build -v q "${exe%/*}" || exit 1
-  exe=${exe%/*}/bin/Debug/net48/${exe#*/}.exe
+for project in 001_RunLocMain/RunLocMain 002_NugetEn/NugetEn; do
+  dotnet build -v q "${project%/*}" || exit 1
+  exe=${project%/*}/bin/Debug/net48/${project#*/}.exe
   check grep -q "usage: NuGet <command>" <<<"$(mono "$exe" help)"
   mono "$exe" bogus >/dev/null 2>&1
   check test $? = 1
