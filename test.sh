@@ -4,7 +4,7 @@ cd "$(dirname "$0")"
 export LANG=de_DE.UTF-8
 p=0 f=0
 check() { if "$@"; then p=$((p+1)); else f=$((f+1)); echo "FAIL: $exe: $*"; fi; }
-for project in 001_RunLocMain/RunLocMain 002_NugetEn/NugetEn; do
+for project in RunLocMain/RunLocMain NugetEn/NugetEn; do
   dotnet build -v q "${project%/*}" || exit 1
   exe=${project%/*}/bin/Debug/net48/${project#*/}.exe
   check grep -q "usage: NuGet <command>" <<<"$(mono "$exe" help)"
