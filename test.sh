@@ -4,9 +4,9 @@ cd "$(dirname "$0")"
 export LANG=de_DE.UTF-8
 p=0 f=0
 check() { if "$@"; then p=$((p+1)); else f=$((f+1)); echo "FAIL: $exe: $*"; fi; }
-for project in RunLocMain/RunLocMain NugetEn/NugetEn; do
-  dotnet build -v q "${project%/*}" || exit 1
-  exe=${project%/*}/bin/Debug/net48/${project#*/}.exe
+for name in RunLocMain NugetEn; do
+  dotnet build -v q "$name" || exit 1
+  exe=$name/bin/Debug/net48/$name.exe
   check grep -q "usage: NuGet <command>" <<<"$(mono "$exe" help)"
   mono "$exe" bogus >/dev/null 2>&1
   check test $? = 1
